@@ -6,7 +6,7 @@ public class EngineCooler : MonoBehaviour
     /// <summary>
     /// True while the player is inside; mc then holds that car's controller.
     /// </summary>
-    bool once;
+    bool playerInside;
     // Start is called before the first frame update
     void Start()
     {
@@ -17,7 +17,7 @@ public class EngineCooler : MonoBehaviour
     void Update()
     {
         // Cools 20 heat per second until heat is no longer above 40.
-        if (once && mc.EngineHeat > 40)
+        if (playerInside && mc.EngineHeat > 40)
         {
             mc.EngineHeat -= Time.deltaTime * 20;
         }
@@ -25,19 +25,19 @@ public class EngineCooler : MonoBehaviour
 
     void OnTriggerEnter(Collider other)
     {
-        if(other.gameObject.tag == "Player" && !once)
+        if(other.gameObject.tag == "Player" && !playerInside)
         {
             mc = other.GetComponent<RCC_CarControllerV3>();
-            once = true;
+            playerInside = true;
         }
        
     }
 
     void OnTriggerExit(Collider other)
     {
-        if (other.gameObject.tag == "Player" && once)
+        if (other.gameObject.tag == "Player" && playerInside)
         {
-            once = false;
+            playerInside = false;
         }
 
     }
