@@ -12,9 +12,9 @@ public class FailZone : MonoBehaviour
         }
     }
 
-    void OnTriggerEnter(Collider x)
+    void OnTriggerEnter(Collider other)
     {
-        if(x.gameObject.tag == "Player" && !once)
+        if(other.gameObject.tag == "Player" && !once)
         {
             // Set before LevelFailed so later player entries never fail the level again.
             once = true;
